@@ -33,6 +33,7 @@ namespace TestHarness
     /*----< for stand alone testing >-----------------------------*/
     static void Main(string[] args)
     {
+      new LoadAndTest().test(string.Join(" ", args));
     }
   }
 }
